@@ -1,0 +1,4 @@
+/// <summary>
+/// Stands in for the Unity engine, whose namespace the sources import.
+/// </summary>
+namespace UnityEngine { }
