@@ -1,4 +1,2 @@
-/// <summary>
-/// Stands in for the Unity engine, whose namespace the sources import.
-/// </summary>
+// Stands in for the Unity engine, whose namespace the sources import.
 namespace UnityEngine { }

@@ -3,9 +3,6 @@
 
 using Xunit;
 
-/// <summary>
-/// Checks the stored revive types and the Google Play Games IDs.
-/// </summary>
 public class GameTests
 {
     [Fact]
